@@ -900,7 +900,7 @@ namespace FEX100
             txthelpfile += txthelpfilepath;
             // The country code is passed as a number, so Convert.ToInt32 throws if it is not
             // numeric text.
-            objHelp.ShowHelp(this, Convert.ToInt32(objAlwaysView.GetCountryCode), txthelpfilepath);
+            objHelp.ShowHelp(this, Convert.ToInt32(objAlwaysView.GetCountryCode), txthelpfile);
         }
 
         /// <summary>

@@ -91,6 +91,21 @@ namespace FEX100
                 }
                 switch (item.ItemName)
                 {
+                    case "&&private&&Connect":
+                        SetConnectionStateMenus();
+                        break;
+                    case "&&private_PM&&TagName":
+                        CopyStringsBetweenAppletItems(item.ItemHandle, objdtgItems.GetItemByName("tag").ItemHandle, true, true);
+                        break;
+                    case "tag":
+                        CopyStringsBetweenAppletItems(item.ItemHandle, objdtgItems.GetItemByName("&&private_PM&&TagName").ItemHandle, false, true);
+                        break;
+                    case "&&private_PM&&Descriptor":
+                        CopyStringsBetweenAppletItems(item.ItemHandle, objdtgItems.GetItemByName("descriptor").ItemHandle, true, false);
+                        break;
+                    case "descriptor":
+                        CopyStringsBetweenAppletItems(item.ItemHandle, objdtgItems.GetItemByName("&&private_PM&&Descriptor").ItemHandle, false, false);
+                        break;
                     case "&&private&&CountryCode":
                         int countryCode = Convert.ToInt32(objdtgItems.GetItemCurrentValue(item), CultureInfo.InvariantCulture);
                         if (countryCode != intCountryCode)

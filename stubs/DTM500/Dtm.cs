@@ -43,6 +43,13 @@ namespace DRAVEVIO.DTM500.Library
             Manager.DestroyViews();
         }
 
+        /// <summary>Connects to the device or disconnects: "&&private&&Connect" follows.</summary>
+        public void Connect(bool connect)
+        {
+            PlatformLog.Write(connect ? "connect" : "disconnect");
+            Manager.SetValue("&&private&&Connect", connect ? ConnectState.Connected : ConnectState.NotConnected);
+        }
+
         internal void CloseActivex(string invokeId)
         {
             PlatformLog.Write("close " + invokeId);

@@ -121,14 +121,12 @@ namespace DRAVEVIO.DTM500.Library
 
         public void Connect(string address)
         {
-            PlatformLog.Write("connect");
-            manager.SetValue("&&private&&Connect", ConnectState.Connected);
+            manager.Dtm.Connect(true);
         }
 
         public void Disconnect(string address)
         {
-            PlatformLog.Write("disconnect");
-            manager.SetValue("&&private&&Connect", ConnectState.NotConnected);
+            manager.Dtm.Connect(false);
         }
 
         public void CloseActivex(string invokeId)

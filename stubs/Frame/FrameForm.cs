@@ -112,6 +112,11 @@ namespace Frame
                 OpenApplet(name);
                 return;
             }
+            if (name == "Connect" || name == "Disconnect")
+            {
+                dtm.Connect(name == "Connect");
+                return;
+            }
             PlatformLog.Write("menu " + name + ": nothing to open in this frame");
         }
 

@@ -227,6 +227,7 @@ namespace FEX100
                 timerEasySetup.Dispose();
                 timerEasySetup = null;
                 objFDTManagerRef = null;
+                objAlwaysView.CultureChanged -= new EventHandler<CustomEventArgs>(objAlwaysView_CultureChanged);
                 objAlwaysView = null;
                 dtgCtrlItemHandler1 = null;
                 blnDisposed = true;

@@ -1,7 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using DTGInterfaces;
-using DTGCtrlItemHandler;
 using DRAVEVIO.DTM500.Library;
 
 namespace FEX100

@@ -32,9 +32,13 @@ namespace FEX100
         }
 
         #region IAlwaysView
+        /// <summary>
+        /// The text of a resource id in the country's language. An id without a text comes back
+        /// as it is, so a caption already looked up keeps its text when it is looked up again.
+        /// </summary>
         public string LoadResString(string ResourceId)
         {
-            return objResourceManager.GetString(ResourceId, objCurrentCulture);
+            return objResourceManager.GetString(ResourceId, objCurrentCulture) ?? ResourceId;
         }
 
         public Icon LoadResIcon(string ResourceId)

@@ -32,6 +32,26 @@ namespace DRAVEVIO.DTM500.Library
 
         internal Dictionary<string, DTGSequence> Sequences { get; } = new Dictionary<string, DTGSequence>();
 
+        /// <summary>Registers one of the DTM's sequences; an item of its name is its operation item.</summary>
+        public DTGSequence RegisterSequence(string identifier)
+        {
+            DTGSequence sequence;
+            if (!Sequences.TryGetValue(identifier, out sequence))
+            {
+                sequence = new DTGSequence(identifier);
+                Sequences[identifier] = sequence;
+            }
+            return sequence;
+        }
+
+        /// <summary>A value as the log shows it: a list item by item.</summary>
+        internal static string Describe(object value)
+        {
+            int[] list = value as int[];
+            return list != null ? string.Join(",", list)
+                 : Convert.ToString(value is Enum ? Convert.ToInt32(value) : value, CultureInfo.InvariantCulture);
+        }
+
         internal void OnMenusChanged()
         {
             MenusChanged?.Invoke(this, EventArgs.Empty);
@@ -221,7 +241,7 @@ namespace DRAVEVIO.DTM500.Library
             {
                 return GeneralCodes.PARAMETER_FAIL;
             }
-            PlatformLog.Write("write " + name + " = " + value);
+            PlatformLog.Write("write " + name + " = " + Describe(value));
             SetValue(name, value);
             return GeneralCodes.SUCCESS;
         }

@@ -18,16 +18,19 @@ namespace DRAVEVIO.DTM500.Library
         private string captionLabel;
         private string captionUnit;
         private IResource resource;
-        private IAppletItemManager manager;
-        private IView view;
-        private DTGSVItems items;
+        private ItemBinding binding;
         private string shownText;
+        private bool visibleLabel = true;
+        private bool visibleUnit = true;
 
         protected DTGItemControl()
         {
             lblCaption.AutoSize = false;
             lblCaption.UseMnemonic = false;
+            lblCaption.Width = 123;
             lblUnit.AutoSize = false;
+            lblUnit.Left = 249;
+            lblUnit.Width = 30;
             Controls.Add(lblCaption);
             Controls.Add(lblUnit);
         }
@@ -76,14 +79,14 @@ namespace DRAVEVIO.DTM500.Library
 
         public bool VisibleLabel
         {
-            get { return lblCaption.Visible; }
-            set { lblCaption.Visible = value; }
+            get { return visibleLabel; }
+            set { visibleLabel = value; lblCaption.Visible = value; }
         }
 
         public bool VisibleUnit
         {
-            get { return lblUnit.Visible; }
-            set { lblUnit.Visible = value; }
+            get { return visibleUnit; }
+            set { visibleUnit = value; lblUnit.Visible = value; }
         }
 
         public ContentAlignment AlignmentLabel
@@ -141,116 +144,162 @@ namespace DRAVEVIO.DTM500.Library
 
         protected void AddField()
         {
+            Field.Left = 153;
             Controls.Add(Field);
             Field.KeyDown += (sender, e) => { if (e.KeyCode == Keys.Enter) CommitParameterChange(); };
             Field.Leave += (sender, e) => CommitParameterChange();
         }
 
+        /// <summary>The control ends where its field or its unit ends, so it hides no control beside it.</summary>
         protected override void OnLayout(LayoutEventArgs e)
         {
             lblCaption.Height = lblUnit.Height = Field.Height;
+            Width = Math.Max(Field.Right, visibleUnit ? lblUnit.Right : 0);
             base.OnLayout(e);
         }
 
+        /// <summary>Takes the captions from the resource texts and follows the item; registering
+        /// again first ends the earlier registration.</summary>
         public void Register(IAppletItemManager manager, IResource resource)
         {
+            UnRegister();
             this.resource = resource;
-            this.manager = manager;
-            lblCaption.Text = ResourceText(LabelTextId) ?? CaptionLabel;
-            lblUnit.Text = ResourceText(UnitTextId) ?? CaptionUnit;
-            if (string.IsNullOrEmpty(ItemName))
+            lblCaption.Text = ItemBinding.ResourceText(resource, LabelTextId) ?? CaptionLabel;
+            lblUnit.Text = ItemBinding.ResourceText(resource, UnitTextId) ?? CaptionUnit;
+            if (!string.IsNullOrEmpty(ItemName))
             {
-                return;
+                binding = new ItemBinding(ItemName, ShowItem);
+                binding.Start(manager);
             }
-            view = new ItemView(this);
-            manager.fncStartFormbyRef(ref view, Name);
-        }
-
-        private string ResourceText(string id)
-        {
-            string text = string.IsNullOrEmpty(id) ? null : resource.GetTextFromResource(id);
-            return string.IsNullOrEmpty(text) ? null : text;
         }
 
         public void UnRegister()
         {
-            if (items != null)
+            if (binding != null)
             {
-                manager.fncUnRegisterView(view);
-                items.Dispose();
-                items = null;
+                binding.UnRegister();
+                binding = null;
             }
         }
 
         public void CommitParameterChange()
         {
-            if (items == null || Field.Text == shownText)
+            if (binding == null || Field.Text == shownText)
             {
                 return;
             }
             string changedFrom = shownText;
-            object currentValue = items.GetItemCurrentValue(ItemName);
+            object currentValue = binding.Value;
             object value = ParseField(currentValue);
             if (Equals(value, currentValue))
             {
-                ShowItem();
+                ShowItem(binding);
                 return;
             }
-            if (value == null || items.PutItemValue(ItemName, value) != GeneralCodes.SUCCESS)
+            if (value == null || binding.Put(value) != GeneralCodes.SUCCESS)
             {
                 DebugTrace.LogError(Name, "not written: " + Field.Text);
-                ShowItem();
+                ShowItem(binding);
                 return;
             }
             resource.PerformAuditTrailVariableEvent(ItemName, changedFrom, Field.Text);
-            ShowItem();
+            ShowItem(binding);
         }
 
-        private void ShowItem()
+        private void ShowItem(ItemBinding item)
         {
-            AppletItemManager itemManager = (AppletItemManager)manager;
-            ShowValue(items.GetItemCurrentValue(ItemName), itemManager.GetChoices(ItemName));
+            ShowValue(item.Value, item.Choices);
             shownText = Field.Text;
         }
+    }
 
-        /// <summary>The control's view: registers its item and shows it on each change.</summary>
-        private sealed class ItemView : IView
+    /// <summary>A control's view: registers its item at the platform and shows it on each change.</summary>
+    internal sealed class ItemBinding : IView
+    {
+        private readonly string itemName;
+        private readonly Action<ItemBinding> show;
+        private AppletItemManager manager;
+        private DTGSVItems items;
+
+        internal ItemBinding(string itemName, Action<ItemBinding> show)
         {
-            private readonly DTGItemControl owner;
+            this.itemName = itemName;
+            this.show = show;
+        }
 
-            internal ItemView(DTGItemControl owner)
-            {
-                this.owner = owner;
-            }
+        internal object Value
+        {
+            get { return items.GetItemCurrentValue(itemName); }
+        }
 
-            public ViewResult SetAppletItemManagRef(int lViewHandle, IAppletItemManager clsAppletItemManager)
-            {
-                owner.items = new DTGSVItems(clsAppletItemManager, lViewHandle);
-                return owner.items.Register(DataTypeId.DATATYPEID_FLOAT, owner.ItemName, false) == null
-                    ? ViewResult.FAIL : ViewResult.SUCCESS;
-            }
+        internal string[] Choices
+        {
+            get { return manager.GetChoices(itemName); }
+        }
 
-            public ViewResult NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
-            {
-                owner.ShowItem();
-                return ViewResult.SUCCESS;
-            }
+        /// <summary>The text of a resource id, or null where there is none.</summary>
+        internal static string ResourceText(IResource resource, string id)
+        {
+            string text = string.IsNullOrEmpty(id) ? null : resource.GetTextFromResource(id);
+            return string.IsNullOrEmpty(text) ? null : text;
+        }
 
-            public ViewResult Show()
-            {
-                return ViewResult.SUCCESS;
-            }
+        /// <summary>A number with the given decimals (none given: as it is), else the value as text.</summary>
+        internal static string Format(object value, int precision)
+        {
+            return value is double && precision > 0
+                ? ((double)value).ToString("F" + precision, CultureInfo.CurrentCulture)
+                : Convert.ToString(value, CultureInfo.CurrentCulture);
+        }
 
-            public ViewResult Hide()
-            {
-                return ViewResult.SUCCESS;
-            }
+        internal void Start(IAppletItemManager itemManager)
+        {
+            manager = (AppletItemManager)itemManager;
+            IView view = this;
+            manager.fncStartFormbyRef(ref view, itemName);
+        }
 
-            public ViewResult Destroy()
+        internal GeneralCodes Put(object value)
+        {
+            return items.PutItemValue(itemName, value);
+        }
+
+        internal void UnRegister()
+        {
+            if (items != null)
             {
-                owner.UnRegister();
-                return ViewResult.SUCCESS;
+                manager.fncUnRegisterView(this);
+                items.Dispose();
+                items = null;
             }
+        }
+
+        public ViewResult SetAppletItemManagRef(int lViewHandle, IAppletItemManager clsAppletItemManager)
+        {
+            items = new DTGSVItems(clsAppletItemManager, lViewHandle);
+            return items.Register(DataTypeId.DATATYPEID_FLOAT, itemName, false) == null ? ViewResult.FAIL : ViewResult.SUCCESS;
+        }
+
+        public ViewResult NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
+        {
+            show(this);
+            return ViewResult.SUCCESS;
+        }
+
+        public ViewResult Show()
+        {
+            return ViewResult.SUCCESS;
+        }
+
+        public ViewResult Hide()
+        {
+            return ViewResult.SUCCESS;
+        }
+
+        public ViewResult Destroy()
+        {
+            UnRegister();
+            return ViewResult.SUCCESS;
         }
     }
 
@@ -354,11 +403,11 @@ namespace DRAVEVIO.DTM500.Library
 
         public bool WordWrap { get; set; }
 
+        public bool OutputCurrent { get; set; }
+
         protected override void ShowValue(object value, string[] choices)
         {
-            bool number = value is double && SetPrecision > 0;
-            txtValue.Text = number ? ((double)value).ToString("F" + SetPrecision, CultureInfo.CurrentCulture)
-                                   : Convert.ToString(value, CultureInfo.CurrentCulture);
+            txtValue.Text = ItemBinding.Format(value, SetPrecision);
         }
 
         protected override object ParseField(object currentValue)
@@ -472,6 +521,96 @@ namespace DRAVEVIO.DTM500.Library
 
     public class DTGLblCmbUnit : DTGIntermediateComboBox
     {
+    }
+
+    /// <summary>A label showing an item's value.</summary>
+    public class DTGLabel : Label, IRegUnregister
+    {
+        private ItemBinding binding;
+
+        public string Caption { get; set; }
+
+        public string LabelTextID { get; set; }
+
+        public string ToolTipTextID { get; set; }
+
+        public string ObjectNameLabel { get; set; }
+
+        public int SetPrecision { get; set; }
+
+        public void Register(IAppletItemManager manager, IResource resource)
+        {
+            UnRegister();
+            if (!string.IsNullOrEmpty(ObjectNameLabel))
+            {
+                binding = new ItemBinding(ObjectNameLabel, item => Text = ItemBinding.Format(item.Value, SetPrecision));
+                binding.Start(manager);
+            }
+        }
+
+        public void UnRegister()
+        {
+            if (binding != null)
+            {
+                binding.UnRegister();
+                binding = null;
+            }
+        }
+
+        public void CommitParameterChange()
+        {
+        }
+    }
+
+    public enum enmStatusType
+    {
+        None
+    }
+
+    /// <summary>The platform's trend chart: a plain panel here.</summary>
+    public class DTGTrend : Panel
+    {
+        public Color AreaColor { get; set; }
+
+        public Color ChartBackColor
+        {
+            get { return BackColor; }
+            set { BackColor = value; }
+        }
+
+        public Color GridColor { get; set; }
+
+        public string CaptionId { get; set; }
+
+        public string ToolTipTextId { get; set; }
+
+        public string ConfigFilename { get; set; }
+
+        public string LogFilename { get; set; }
+
+        public string SavePath { get; set; }
+
+        public string ObjectNameTrend { get; set; }
+
+        public string TimeBase { get; set; }
+
+        public double TimeScopeInSeconds { get; set; }
+
+        public bool DrawGrid { get; set; }
+
+        public bool EnableAutoSave { get; set; }
+
+        public bool EnableAutoScroll { get; set; }
+
+        public bool EnableZoom { get; set; }
+
+        public int HelpContextId { get; set; }
+
+        public int XAxisIntervals { get; set; }
+
+        public int YAxisIntervals { get; set; }
+
+        public enmStatusType StatusType { get; set; }
     }
 
     /// <summary>An invisible control that registers every item-bound control of its parent.</summary>

@@ -111,13 +111,7 @@ namespace DRAVEVIO.DTM500.Library
 
         public DTGSequence RegisterSequence(string identifier, int mode)
         {
-            DTGSequence sequence = GetSequenceByIdentifier(identifier);
-            if (sequence == null)
-            {
-                sequence = new DTGSequence(identifier);
-                manager.Sequences[identifier] = sequence;
-            }
-            return sequence;
+            return manager.RegisterSequence(identifier);
         }
 
         public DTGSequence GetSequenceByIdentifier(string identifier)

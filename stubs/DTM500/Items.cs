@@ -61,6 +61,10 @@ namespace DRAVEVIO.DTM500.Library
                 return null;
             }
             manager.Hold(itemName, dataType);
+            if (manager.Sequences.ContainsKey(itemName))
+            {
+                itemType = DTGSVItemType.DTG_SVITEMTYPE_OP;
+            }
             DTGSVItem item = new DTGSVItem(itemName, itemHandle, itemType, shadow);
             items[itemHandle] = item;
             return item;
@@ -114,7 +118,7 @@ namespace DRAVEVIO.DTM500.Library
             {
                 return GeneralCodes.PARAMETER_FAIL;
             }
-            PlatformLog.Write("write " + itemName + " = " + value);
+            PlatformLog.Write("write " + itemName + " = " + Library.AppletItemManager.Describe(value));
             manager.SetValue(itemName, value);
             return GeneralCodes.SUCCESS;
         }

@@ -18,7 +18,8 @@ namespace Frame
     {
         private readonly Dictionary<string, Func<Control>> applets = new Dictionary<string, Func<Control>>
         {
-            { "EasySetUp", () => new EasySetup() }
+            { "EasySetUp", () => new EasySetup() },
+            { "Parameterize", () => new Parameterize() }
         };
 
         private readonly AlwaysView alwaysView = new AlwaysView();
@@ -29,10 +30,13 @@ namespace Frame
         private readonly string startApplet;
         private int lastInvokeId;
 
+        /// <summary>An argument "sequence:NAME" gives the DTM a sequence NAME.</summary>
+        private const string SequencePrefix = "sequence:";
+
         public FrameForm(string[] args)
         {
             Text = "Frame";
-            ClientSize = new Size(700, 540);
+            ClientSize = new Size(720, 700);
             tabs.Dock = DockStyle.Fill;
             Controls.Add(tabs);
             ToolStripMenuItem windowMenu = new ToolStripMenuItem("Window");
@@ -47,7 +51,11 @@ namespace Frame
             dtm.Manager.SetDeviceValue("&&private&&CountryCode", "1033");
             foreach (string arg in args)
             {
-                if (arg.Contains("="))
+                if (arg.StartsWith(SequencePrefix))
+                {
+                    dtm.Manager.RegisterSequence(arg.Substring(SequencePrefix.Length));
+                }
+                else if (arg.Contains("="))
                 {
                     SetDeviceValue(arg);
                 }

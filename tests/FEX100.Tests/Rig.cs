@@ -18,6 +18,7 @@ namespace FEX100.Tests
     {
         private readonly StringWriter log = new StringWriter();
         private readonly TextWriter standardOut = Console.Out;
+        private readonly Form form = new Form();
 
         internal Rig(params string[] values)
         {
@@ -55,9 +56,13 @@ namespace FEX100.Tests
             return Dtm.Manager.GetValue(name);
         }
 
+        /// <summary>Shows the applet's control in a window and calls its Init, as the frame does.</summary>
         internal T Open<T>(string invokeId) where T : Control, new()
         {
             T control = new T();
+            control.Dock = DockStyle.Fill;
+            form.Controls.Add(control);
+            form.Show();
             Assert.True(((IDtmActiveXControl)control).Init(invokeId, invokeId, Dtm));
             return control;
         }
@@ -75,6 +80,7 @@ namespace FEX100.Tests
         public void Dispose()
         {
             Dtm.Release();
+            form.Dispose();
             Console.SetOut(standardOut);
         }
     }

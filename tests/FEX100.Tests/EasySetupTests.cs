@@ -156,6 +156,11 @@ namespace FEX100.Tests
                 Assert.True(((IDtmActiveXControl)released).PrepareToRelease());
                 rig.Set("pulseMode=0");
                 Assert.True(Rig.Find<Control>(released, "txtFullscaleFrequency").Enabled);
+                // Released, it no longer follows culture changes, so the views opened later still get them.
+                GroupBox tagId = Rig.Find<GroupBox>(rig.Open<Parameterize>("Parameterize#1"), "groupBox1");
+                tagId.Text = "";
+                rig.Set("&&private&&CountryCode=1031");
+                Assert.Equal("Tag / ID", tagId.Text);
 
                 rig.Open<EasySetup>("EasySetUp#2");
                 rig.Set("&&private&&PreparetoRelease=1");

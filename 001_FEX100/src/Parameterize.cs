@@ -55,6 +55,12 @@ namespace FEX100
             Size = new Size(700, 680);
         }
 
+        /// <summary>The pages that are views of their own; the Transmitter page's controls are this applet's.</summary>
+        private IView[] PageViews
+        {
+            get { return new IView[] { objDevice, objInputOutput, objDiagnostics }; }
+        }
+
         private static TabPage NewTab(string textId, Control page)
         {
             TabPage tab = new TabPage(textId);
@@ -94,7 +100,7 @@ namespace FEX100
             objAlwaysView.CultureChanged -= new EventHandler<CustomEventArgs>(objAlwaysView_CultureChanged);
             dtgCtrlItemHandler1.UnRegister();
             objInputOutput.UnRegisterCyclicReadValues();
-            foreach (IView page in new IView[] { objDevice, objInputOutput, objDiagnostics })
+            foreach (IView page in PageViews)
             {
                 objAppManager.fncUnRegisterView(page);
                 page.Destroy();
@@ -127,7 +133,7 @@ namespace FEX100
                 objInputOutput.SetAlwaysView = objAlwaysView;
                 objDiagnostics.SetAlwaysView = objAlwaysView;
                 // The pages' views start first, so that this view's notifications find them ready.
-                foreach (IView page in new IView[] { objDevice, objInputOutput, objDiagnostics })
+                foreach (IView page in PageViews)
                 {
                     IView objPage = page;
                     if (objAppManager.fncStartFormbyRef(ref objPage, page.GetType().FullName) != GeneralCodes.Cls_IDD_OK)

@@ -191,18 +191,18 @@ namespace DRAVEVIO.DTM500.Library
             string changedFrom = shownText;
             object currentValue = binding.Value;
             object value = ParseField(currentValue);
-            if (Equals(value, currentValue))
+            if (!Equals(value, currentValue))
             {
-                ShowItem(binding);
-                return;
+                if (value != null && binding.Put(value) == GeneralCodes.SUCCESS)
+                {
+                    // The write shows the new value, so the audit trail gets the text as now shown.
+                    resource.PerformAuditTrailVariableEvent(ItemName, changedFrom, Field.Text);
+                }
+                else
+                {
+                    DebugTrace.LogError(Name, "not written: " + Field.Text);
+                }
             }
-            if (value == null || binding.Put(value) != GeneralCodes.SUCCESS)
-            {
-                DebugTrace.LogError(Name, "not written: " + Field.Text);
-                ShowItem(binding);
-                return;
-            }
-            resource.PerformAuditTrailVariableEvent(ItemName, changedFrom, Field.Text);
             ShowItem(binding);
         }
 

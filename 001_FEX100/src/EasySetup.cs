@@ -306,6 +306,8 @@ namespace FEX100
 
             this.cboMainsFrequency.Enabled = true;
 
+            btnReset.Enabled = true;
+
             // Stop is turned off because no timer is running once the adjustment ends.
             btnStop.Enabled = false;
         }
@@ -352,8 +354,9 @@ namespace FEX100
         {
             // Disable Stop Button
             timerEasySetup.Stop();
-            // Stopping the timer means the tick never reaches the branch that calls EnableGUI. The
+            // The tick no longer reaches the branch that calls EnableGUI, so it is called here. The
             // bar keeps its current value.
+            EnableGUI();
             objSvItems.Disconnect("");
             btnStop.Enabled = false;
         }
@@ -375,13 +378,18 @@ namespace FEX100
 
             DTGSequence msVariableWriteSeq = objSequenceManager.RegisterSequence("NominalMainsFrequencyDownload", 0);
 
-            // The result is only logged on success. The GUI is disabled and the timer started
-            // whatever rc holds.
+            // Only a started sequence disables the GUI and starts the timed wait.
             rc = msVariableWriteSeq.Start();
 
             if (rc == GeneralCodes.Cls_IDD_OK)
             {
                 DebugTrace.LogError(this.strComponentName, "Sequence started successfully");
+            }
+            else
+            {
+                DebugTrace.LogError(this.strComponentName, "Failed to start the sequence NominalMainsFrequencyDownload");
+                objAlwaysView.CommunicationActive = false;
+                return;
             }
 
             objAlwaysView.CommunicationActive = false;

@@ -429,16 +429,16 @@ namespace FEX100
             {
                 return;
             }
-            grpOperatingMode.Text = objAlyView.LoadResString(grpOperatingMode.Text);
-            grpUnits.Text = objAlyView.LoadResString(grpUnits.Text);
-            grpProbe.Text = objAlyView.LoadResString(grpProbe.Text);
-            grpQMax.Text = objAlyView.LoadResString(grpQMax.Text);
-            grpTransmitter.Text = objAlyView.LoadResString(grpTransmitter.Text);
-            grpLowFlowCutOff.Text = objAlyView.LoadResString(grpLowFlowCutOff.Text);
-            grpCalibrationFactors.Text = objAlyView.LoadResString(grpCalibrationFactors.Text);
-            grpHostPc.Text = objAlyView.LoadResString(grpHostPc.Text);
-            grpMainsFrequency.Text = objAlyView.LoadResString(grpMainsFrequency.Text);
-            chkSIUnitsOnly.Text = objAlyView.LoadResString(chkSIUnitsOnly.Text);
+            grpOperatingMode.Text = objAlyView.LoadResString("FEX_OperatingMode");
+            grpUnits.Text = objAlyView.LoadResString("FEX_Units");
+            grpProbe.Text = objAlyView.LoadResString("FEX_Probe");
+            grpQMax.Text = objAlyView.LoadResString("FEX_QMax");
+            grpTransmitter.Text = objAlyView.LoadResString("FEX_Transmitter");
+            grpLowFlowCutOff.Text = objAlyView.LoadResString("FEX_LowFlowCutOff");
+            grpCalibrationFactors.Text = objAlyView.LoadResString("FEX_CalibrationFactors");
+            grpHostPc.Text = objAlyView.LoadResString("FEX_HostPC");
+            grpMainsFrequency.Text = objAlyView.LoadResString("FEX_MainsFrequency");
+            chkSIUnitsOnly.Text = objAlyView.LoadResString("FEX_SIUnitsOnly");
             btnReset.Text = objAlyView.LoadResString("FEX_Reset");
             btnStop.Text = objAlyView.LoadResString("FEX_Stop");
             // The culture is taken again so that later conversions of device values follow the
@@ -455,11 +455,16 @@ namespace FEX100
             // sequence, and cleared as soon as the sequence has been started.
             objAlwaysView.CommunicationActive = true;
             cboMainsFrequency.CommitParameterChange();
-            // The sequence is started without waiting for it; the page is locked and the timer
-            // below alone decides when it is unlocked again.
+            // The sequence is started without waiting for it; once it has started, the page is
+            // locked and the timer below alone decides when it is unlocked again.
             DTGSequence resetSeq = objSequenceManager.RegisterSequence("NominalMainsFrequencyDownload", 0);
             rc = resetSeq.Start();
             objAlwaysView.CommunicationActive = false;
+            if (rc != GeneralCodes.GEN_OK)
+            {
+                DebugTrace.LogError(COMPONENT_NAME, "Failed to start the sequence NominalMainsFrequencyDownload");
+                return;
+            }
             // Stop is enabled after DisableGUI so it stays the only usable button while the
             // progress bar runs.
             DisableGUI();
@@ -516,10 +521,11 @@ namespace FEX100
             grpLowFlowCutOff.Enabled = true;
             grpHostPc.Enabled = true;
             grpCalibrationFactors.Enabled = true;
-            // The mains frequency combo is enabled again only when the page is not locked; all
-            // group boxes are enabled in either case.
+            // The mains frequency combo and Reset are enabled again only when the page is not
+            // locked; all group boxes are enabled in either case.
             if (!IsFDTLocked)
                 cboMainsFrequency.Enabled = true;
+            EnableMainsFrequency(true);
             btnStop.Enabled = false;
         }
         /// <summary>
@@ -556,9 +562,11 @@ namespace FEX100
         private void btnStop_Click(object sender, System.EventArgs e)
         {
             // Stop ends the timer before it reaches 30, so the completion branch of the tick
-            // handler does not run and no reconnect is made; the device is disconnected instead.
+            // handler does not run and no reconnect is made; the page is enabled here and the
+            // device is disconnected instead.
             timerDeviceSetup.Stop();
             pbrMainsFrequency.Value = 0;
+            EnableGUI();
             objDtgItems.Disconnect("");
             btnStop.Enabled = false;
         }
@@ -817,6 +825,10 @@ namespace FEX100
                 rc = objDtgItems.PutItemValue("&&ObjectLimit&&FlowVelocityUnits.unitsCode",
                     intLimit);
                 objDtgItems.UnRegister(objDtgItems.GetItemByName("&&ObjectLimit&&FlowVelocityUnits.unitsCode"));
+            }
+            else
+            {
+                rc = GeneralCodes.PARAMETER_FAIL;
             }
             if (rc != GeneralCodes.GEN_OK)
             {

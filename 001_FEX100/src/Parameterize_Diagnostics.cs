@@ -273,9 +273,7 @@ namespace FEX100
         {
             if (objAlyView != null)
             {
-                // The current caption is used as a resource key and replaced with the localized
-                // text.
-                this.grpAlamLimits.Text = objAlyView.LoadResString(this.grpAlamLimits.Text);
+                this.grpAlamLimits.Text = objAlyView.LoadResString("FEX_AlarmLimits");
                 // The culture is refreshed so later value parsing follows the new country code.
                 this.objCurrentCulture = new CultureInfo(objAlyView.GetCountryCode);
             }

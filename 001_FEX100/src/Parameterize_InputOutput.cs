@@ -493,17 +493,14 @@ namespace FEX100
                 // The culture is refreshed here as well, so values converted later follow the
                 // newly selected language.
                 objCurrentCulture = new System.Globalization.CultureInfo(objAlwaysView.GetCountryCode);
-                // Some groups use a fixed resource key, while others pass their current caption as
-                // the key. For the latter, the lookup depends on what the caption holds when this
-                // method runs.
                 grpDigitalOutput.Text = objAlwaysView.LoadResString("FEX_GrpName_grpDigitalOutput");
-                grpDigitalOutMode.Text = objAlwaysView.LoadResString(grpDigitalOutMode.Text);
+                grpDigitalOutMode.Text = objAlwaysView.LoadResString("FEX_OutputSetup");
                 grpDigPulseSetup.Text = objAlwaysView.LoadResString("FEX_GrpName_grpDigPulseSetup");
-                grpLogic1.Text = objAlwaysView.LoadResString(grpLogic1.Text);
+                grpLogic1.Text = objAlwaysView.LoadResString("FEX_Logic1");
                 grpCurrentOutput.Text = objAlwaysView.LoadResString("FEX_GrpName_grpCurrentOutput");
-                grpOutputReadings.Text = objAlwaysView.LoadResString(grpOutputReadings.Text);
-                grpLogic3.Text = objAlwaysView.LoadResString(grpLogic3.Text);
-                grpLogic2.Text = objAlwaysView.LoadResString(grpLogic2.Text);
+                grpOutputReadings.Text = objAlwaysView.LoadResString("FEX_OutputReadings");
+                grpLogic3.Text = objAlwaysView.LoadResString("FEX_Logic3");
+                grpLogic2.Text = objAlwaysView.LoadResString("FEX_Logic2");
             }
         }
 

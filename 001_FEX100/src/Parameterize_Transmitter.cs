@@ -47,10 +47,8 @@ namespace FEX100
 				grpTxCab.Text = objAlwaysView.LoadResString("FEX_GrpName_grpCalibration");
 				groupBox1.Text = objAlwaysView.LoadResString("FEX_TagID");
 				groupBox2.Text = objAlwaysView.LoadResString("FEX100_Version");
-				// The label's current text is the lookup key, so the first call replaces the key
-				// with the returned caption.
-				lblHartFW.Text = objAlwaysView.LoadResString(lblHartFW.Text);
-				lblHW.Text = objAlwaysView.LoadResString(lblHW.Text);
+				lblHartFW.Text = objAlwaysView.LoadResString("FEX_HARTFW");
+				lblHW.Text = objAlwaysView.LoadResString("FEX_HW");
 			}
 		}
 

@@ -97,6 +97,7 @@ namespace FEX100.Tests
                 Assert.Contains("sequence NominalMainsFrequencyDownload started", rig.Log);
                 Assert.Equal(false, rig.Value("&&private&&CommunicationActive"));
                 Assert.False(Rig.Find<GroupBox>(easySetup, "grpFlow").Enabled);
+                Assert.False(Rig.Find<Button>(easySetup, "btnReset").Enabled);
                 Assert.True(Rig.Find<Button>(easySetup, "btnStop").Enabled);
 
                 // The device restarts; at the end of the run the groups come back and it is reconnected.
@@ -104,6 +105,7 @@ namespace FEX100.Tests
                 Rig.Find<ProgressBar>(easySetup, "pbrMainsFrequency").Value = 30;
                 Rig.Call(easySetup, "timerEasySetup_Tick", null, EventArgs.Empty);
                 Assert.True(Rig.Find<GroupBox>(easySetup, "grpFlow").Enabled);
+                Assert.True(Rig.Find<Button>(easySetup, "btnReset").Enabled);
                 Assert.False(Rig.Find<Button>(easySetup, "btnStop").Enabled);
                 Assert.Equal(1d, rig.Value("&&private&&Connect"));
             }
@@ -119,6 +121,9 @@ namespace FEX100.Tests
                 Rig.Find<Button>(easySetup, "btnStop").PerformClick();
                 Assert.Equal(0d, rig.Value("&&private&&Connect"));
                 Assert.False(Rig.Find<Button>(easySetup, "btnStop").Enabled);
+                // Stopped, the groups and Reset can be used again.
+                Assert.True(Rig.Find<GroupBox>(easySetup, "grpFlow").Enabled);
+                Assert.True(Rig.Find<Button>(easySetup, "btnReset").Enabled);
             }
         }
 

@@ -131,9 +131,17 @@ namespace FEX100.Tests
                 Assert.Contains("sequence NominalMainsFrequencyDownload started", rig.Log);
                 Assert.Equal(false, rig.Value("&&private&&CommunicationActive"));
                 Assert.False(Enabled(device, "grpUnits"));
+                // At the end of the run the page and Reset come back.
+                Rig.Find<ProgressBar>(device, "pbrMainsFrequency").Value = 30;
+                Rig.Call(device, "timerEasySetup_Tick", null, System.EventArgs.Empty);
+                Assert.True(Enabled(device, "grpUnits"));
+                Assert.True(Enabled(device, "btnReset"));
+
+                Rig.Find<Button>(device, "btnReset").PerformClick();
                 Rig.Find<Button>(device, "btnStop").PerformClick();
                 Assert.Equal(0d, rig.Value("&&private&&Connect"));
                 Assert.False(Enabled(device, "btnStop"));
+                Assert.True(Enabled(device, "grpUnits"));
             }
         }
 

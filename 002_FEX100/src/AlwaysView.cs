@@ -474,11 +474,14 @@ namespace FEX100
             {
 
                 // The item is registered only for this write and unregistered right after it. If
-                // registration fails, no write happens and rc keeps its value from the last call
-                // that set it, so the check below tests that older result.
+                // registration fails, no write happens and the failure is reported below.
                 rc = objdtgItems.PutItemValue("&&ObjectLimit&&FlowVelocityUnits.unitsCode",
                                                               userDefinedVolumeTimeFlowUnitLimitSetting);
                 objdtgItems.UnRegister(objdtgItems.GetItemByName("&&ObjectLimit&&FlowVelocityUnits.unitsCode"));
+            }
+            else
+            {
+                rc = GeneralCodes.PARAMETER_FAIL;
             }
             if (rc != GeneralCodes.SUCCESS)
             {
@@ -877,7 +880,7 @@ namespace FEX100
                 return false;
             }
             //If all cases pass, now check values
-            for (int i = 0; i < arrCmp.Length - 1; i++)
+            for (int i = 0; i < arrCmp.Length; i++)
             {
                 if (arrCmp[i] != arrBase[i])
                 {
@@ -955,13 +958,11 @@ namespace FEX100
                 String stringvalue = string.Empty;
                 if (enmDataTypeId == DataTypeId.DATATYPEID_HARTSTRING)
                 {
-                    objAppItmMgr.fncGetAsString(objdtgItems.GetItemByName(svdObject).ItemHandle, ref stringvalue, false);
+                    objAppItmMgr.fncGetAsString(objdtgItems.GetItemByName(svdObject).ItemHandle, ref stringvalue, shadow);
                 }
                 else if (enmDataTypeId == DataTypeId.DATATYPEID_OCTETSTRING)
                 {
-                    // Reads the non-shadow value even when shadow is true. The else branch reads
-                    // the shadow value that was asked for.
-                    int[] LimitArr = (int[])objdtgItems.GetItemCurrentValue(svdObject, false);
+                    int[] LimitArr = (int[])objdtgItems.GetItemCurrentValue(svdObject, shadow);
                     stringvalue = ConvertToString(LimitArr);
 
                 }

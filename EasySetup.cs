@@ -23,7 +23,6 @@ namespace FEX100
         private bool blnDisposed = false;
         private DTGSVItems objSvItems;
         private bool blnConnected;
-        private double dblTemp1;
         private string strDisplay;
         private IFDTManagerCallback objFDTManagerRef;
         private IAlwaysView objAlwaysView;
@@ -415,16 +414,15 @@ namespace FEX100
         {
             // Reads the value as text in the device culture and rounds it to a whole number. 1
             // makes full-scale frequency editable and locks pulses per unit, 0 does the reverse,
-            // and any other value leaves both fields as they were. dblTemp1 is shared with
-            // ApplyMidMeterBusinessRule.
-            dblTemp1 = Math.Round(Convert.ToDouble(objSvItems.GetItemCurrentValue("pulseMode", true), objCurrentCulture.NumberFormat));
+            // and any other value leaves both fields as they were.
+            double dblPulseMode = Math.Round(Convert.ToDouble(objSvItems.GetItemCurrentValue("pulseMode", true), objCurrentCulture.NumberFormat));
 
-            if (dblTemp1 == 1)
+            if (dblPulseMode == 1)
             {
                 txtFullscaleFrequency.Enabled = true;
                 txtPulsesorUnit.Enabled = false;
             }
-            else if (dblTemp1 == 0)
+            else if (dblPulseMode == 0)
             {
                 txtFullscaleFrequency.Enabled = false;
                 txtPulsesorUnit.Enabled = true;
@@ -440,9 +438,9 @@ namespace FEX100
         {
             // Calibration types 4 and 5 lock the volume and pulse unit. Every other value, rounded
             // first, unlocks it.
-            dblTemp1 = Math.Round(Convert.ToDouble(objSvItems.GetItemCurrentValue("sensorCalibrationType", true), objCurrentCulture.NumberFormat));
+            double dblCalibType = Math.Round(Convert.ToDouble(objSvItems.GetItemCurrentValue("sensorCalibrationType", true), objCurrentCulture.NumberFormat));
 
-            if (dblTemp1 == 4 || dblTemp1 == 5)
+            if (dblCalibType == DiagConstants.OIML_Certified_Class1 || dblCalibType == DiagConstants.OIML_Certified_Class2)
             {
                 cboVolumeandPulseUnit.Enabled = false;
             }

@@ -43,7 +43,7 @@ namespace FEX100
          double dSensorCalibrationType = Math.Round(Convert.ToDouble(objDtgItems.GetItemCurrentValue
             ("sensorCalibrationType", true), objCurrentCulture.NumberFormat));
          // Both branches set the same seven controls, so they always change together.
-         if (dSensorCalibrationType == 4 || dSensorCalibrationType == 5)
+         if (dSensorCalibrationType == DiagConstants.OIML_Certified_Class1 || dSensorCalibrationType == DiagConstants.OIML_Certified_Class2)
          {
             cboMeterMode.Enabled = false;
             cboFlowIndication.Enabled = false;

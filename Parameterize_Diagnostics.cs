@@ -340,7 +340,7 @@ namespace FEX100
             double dblCalibType = Math.Round(Convert.ToDouble(objSvItems.GetItemCurrentValue("sensorCalibrationType", true), objCurrentCulture.NumberFormat));
             // Calibration types 4 and 5 disable both coil resistance limits. Any other type
             // enables them again.
-            if (dblCalibType == 4 || dblCalibType == 5)
+            if (dblCalibType == DiagConstants.OIML_Certified_Class1 || dblCalibType == DiagConstants.OIML_Certified_Class2)
             {
                 txtCoilOCRLimit.Enabled = false;
                 txtCoilSCRLimit.Enabled = false;

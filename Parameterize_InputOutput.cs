@@ -716,7 +716,7 @@ namespace FEX100
             int objCalibrationType = Convert.ToInt16(objDtgItems.GetItemCurrentValue("sensorCalibrationType"), objCurrentCulture.NumberFormat);
             // Calibration types 4 and 5 lock the volume pulse unit. Any other type enables it, and
             // unlike the other rules this one does not check the FDT lock.
-            if (objCalibrationType == 4.0 || objCalibrationType == 5.0)
+            if (objCalibrationType == DiagConstants.OIML_Certified_Class1 || objCalibrationType == DiagConstants.OIML_Certified_Class2)
             {
                 this.cboVolumePulseUnit.Enabled = false;
             }

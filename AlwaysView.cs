@@ -274,7 +274,7 @@ namespace FEX100
         private void SetMenusNames()
         {
             DTGMenu MenuItem = objMenuManager.GetMenu("Parameterize");
-            Constants.MENU_PARAM_SVD = LoadResString(MenuItem.Caption); ;
+            Constants.MENU_PARAM_SVD = LoadResString(MenuItem.Caption);
 
             MenuItem = objMenuManager.GetMenu("Diagnosis");
             Constants.MENU_DIAGNOSIS_SVD = LoadResString(MenuItem.Caption);
@@ -622,7 +622,7 @@ namespace FEX100
                     byte[] byteArray = Encoding.ASCII.GetBytes(strData);
 
                     //removing the ascii zero chars from array
-                    for (int i = 0; i < (charArray.Length); i++)
+                    for (int i = 0; i < charArray.Length; i++)
                     {
                         if (byteArray[i] != 0)
                         {

@@ -186,17 +186,17 @@ namespace FEX100
         /// </summary>
         private void InitControls()
         {
-            ((DTGIntermediateTextBox)this.txtFullscaleFrequency).TextWidth = 90;
-            ((DTGIntermediateTextBox)this.txtPulsesorUnit).TextWidth = 90;
-            ((DTGIntermediateTextBox)this.txtQmaxMax).TextWidth = 90;
-            ((DTGIntermediateTextBox)this.txtQmaxMin).TextWidth = 90;
-            ((DTGIntermediateTextBox)this.txtQmax).TextWidth = 90;
-            ((DTGIntermediateTextBox)this.txtDamping).TextWidth = 90;
-            ((DTGIntermediateComboBox)this.txtQFlowrateUnit).ComboWidth = 90;
-            ((DTGIntermediateComboBox)this.cboVolumeandPulseUnit).ComboWidth = 90;
-            ((DTGIntermediateComboBox)this.cboMainsFrequency).ComboWidth = 90;
-            ((DTGIntermediateComboBox)this.cboLanguage).ComboWidth = 90;
-            ((DTGIntermediateTextBox)this.txtPulseWidth).TextWidth = 90;
+            this.txtFullscaleFrequency.TextWidth = 90;
+            this.txtPulsesorUnit.TextWidth = 90;
+            this.txtQmaxMax.TextWidth = 90;
+            this.txtQmaxMin.TextWidth = 90;
+            this.txtQmax.TextWidth = 90;
+            this.txtDamping.TextWidth = 90;
+            this.txtQFlowrateUnit.ComboWidth = 90;
+            this.cboVolumeandPulseUnit.ComboWidth = 90;
+            this.cboMainsFrequency.ComboWidth = 90;
+            this.cboLanguage.ComboWidth = 90;
+            this.txtPulseWidth.TextWidth = 90;
         }
         #endregion
 
@@ -262,7 +262,7 @@ namespace FEX100
             // correct on the first run.
             timerEasySetup.Tick -= new System.EventHandler(timerEasySetup_Tick);
             timerEasySetup.Tick += new System.EventHandler(timerEasySetup_Tick);
-            pbrMainsFrequency.Maximum = (30);
+            pbrMainsFrequency.Maximum = 30;
             pbrMainsFrequency.Minimum = 0;
             pbrMainsFrequency.Step = 2;
             // Restarts from 0 because Stop leaves the bar at whatever value it had reached.
@@ -339,7 +339,7 @@ namespace FEX100
                 return;
             }
 
-            pbrMainsFrequency.Value = (pbrMainsFrequency.Value + 2);
+            pbrMainsFrequency.Value = pbrMainsFrequency.Value + 2;
         }
         #endregion
 

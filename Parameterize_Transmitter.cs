@@ -36,12 +36,12 @@ namespace FEX100
 		{
 			// Must run first, or the designer's tag width of 216 would overwrite 417.
 			InitializeComponent();
-			((DTGIntermediateTextBox)txtTxTag).TextWidth = 417;
+			txtTxTag.TextWidth = 417;
 		}
 
 		public void RefreshUI(IAlwaysView objAlwaysView)
 		{
-			if ((object)objAlwaysView != null)
+			if (objAlwaysView != null)
 			{
 				grpDetails.Text = objAlwaysView.LoadResString("FEX_Details");
 				grpTxCab.Text = objAlwaysView.LoadResString("FEX_GrpName_grpCalibration");

@@ -505,13 +505,12 @@ namespace FEX100
             int selSelectedMassFlow = Convert.ToInt16(objdtgItems.GetItemCurrentValue("FlowValuesUnits.unitsCode"),
                                                                                 objCurrentCulture.NumberFormat);
             // non-standard mass flow rate conversion
-            double dvbConversionFactor = ConversionFactorForVolumeAndPulseUnitToLS(selSelectedMassFlow);
+            double dblConversionFactor = ConversionFactorForVolumeAndPulseUnitToLS(selSelectedMassFlow);
             // Gives Qmax in the unit whose factor is 1.0 in
             // ConversionFactorForVolumeAndPulseUnitToLS. For example, Qmax 60 with unit code 17
             // (factor 0.016666667) gives about 1.0. An unknown unit code gives factor 0, so the
             // result is 0.
-            double maxPhysicalValue = maxFlowRate * dvbConversionFactor;
-            return maxPhysicalValue;
+            return maxFlowRate * dblConversionFactor;
         }
         /// <summary>
         /// sets the flow values unit code

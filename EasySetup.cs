@@ -23,7 +23,6 @@ namespace FEX100
         private bool blnDisposed = false;
         private DTGSVItems objSvItems;
         private bool blnConnected;
-        private string strDisplay;
         private IFDTManagerCallback objFDTManagerRef;
         private IAlwaysView objAlwaysView;
         private IDlg objDlg;
@@ -168,8 +167,7 @@ namespace FEX100
         {
             // The title is the Easy Setup menu text, then " - ", then the online text, both taken
             // from the current resource language.
-            strDisplay = objAlwaysView.LoadResString("DTM_EASYSETUP_MENU") + " - " + objAlwaysView.LoadResString("FEX_Online");
-            lblWindowName.Text = strDisplay;
+            lblWindowName.Text = objAlwaysView.LoadResString("DTM_EASYSETUP_MENU") + " - " + objAlwaysView.LoadResString("FEX_Online");
 
             grpSystem.Text = objAlwaysView.LoadResString("FEX_System");
             grpDigitalOutput.Text = objAlwaysView.LoadResString("FEX_GrpName_grpDigitalOutput");            
@@ -835,8 +833,7 @@ namespace FEX100
                 // false.
                 objFDTManagerRef = dtm as IFDTManagerCallback;
                 bool isRegistered = false;
-                IDTMStartAlwaysCallback objStartAlwaysView = objFDTManagerRef.FetchStartAlwaysView();
-                objAlwaysView = (IAlwaysView)objStartAlwaysView;
+                objAlwaysView = (IAlwaysView)objFDTManagerRef.FetchStartAlwaysView();
                 objIView = this;
                 // Registers this control as the view with the host, using the invoke id and
                 // function call passed to Init. If that fails, Init returns false before any form

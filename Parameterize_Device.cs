@@ -245,8 +245,7 @@ namespace FEX100
                         // Items not handled above are passed on only if they are operation items
                         // and a sequence is registered under the same name; anything else is
                         // dropped.
-                        DTGSVItemType type = objItem.ItemType;
-                        if (type == DTGSVItemType.DTG_SVITEMTYPE_OP)
+                        if (objItem.ItemType == DTGSVItemType.DTG_SVITEMTYPE_OP)
                         {
                             DTGSequence objSeq = objSequenceManager.GetSequenceByIdentifier(objItem.ItemName);
                             if (objSeq != null)
@@ -682,8 +681,7 @@ namespace FEX100
                     // The limit array has 11 entries: with SI units only the first 5 are set to
                     // 255 and the other 6 stay 0, while the unchecked branch sets all 11 to 255.
                     int[] intLimitTotalizer = new int[11];
-                    int i = 0;
-                    for (i = 0; i < 5; i++)
+                    for (int i = 0; i < 5; i++)
                     {
                         intLimitTotalizer[i] = 255;
                     }

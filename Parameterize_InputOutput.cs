@@ -74,8 +74,7 @@ namespace FEX100
             // calls InitSize directly.
             if (this.InvokeRequired)
             {
-                MethodInvoker ResizeControls = new MethodInvoker(InitSize);
-                BeginInvoke(ResizeControls);
+                BeginInvoke(new MethodInvoker(InitSize));
             }
             else
             {
@@ -166,8 +165,7 @@ namespace FEX100
                             // change can land after this method has returned OK.
                             if (this.InvokeRequired)
                             {
-                                MethodInvoker ShowHideControls = new MethodInvoker(ShowOrHideOutputReadingsGroupBox);
-                                BeginInvoke(ShowHideControls);
+                                BeginInvoke(new MethodInvoker(ShowOrHideOutputReadingsGroupBox));
                             }
                             else
                             {
@@ -182,8 +180,7 @@ namespace FEX100
                             // thread.
                             if (this.InvokeRequired)
                             {
-                                MethodInvoker ApplyDo1Do2FunctBuisRule = new MethodInvoker(this.ApplyDo1Do2FunctBuisRule);
-                                BeginInvoke(ApplyDo1Do2FunctBuisRule);
+                                BeginInvoke(new MethodInvoker(this.ApplyDo1Do2FunctBuisRule));
                             }
                             else
                             {
@@ -194,8 +191,7 @@ namespace FEX100
                         case "lgcSgnlSrc_1":
                             if (this.InvokeRequired)
                             {
-                                MethodInvoker ApplyDo1LogicBuisRule = new MethodInvoker(this.ApplyDo1LogicBuisRule);
-                                BeginInvoke(ApplyDo1LogicBuisRule);
+                                BeginInvoke(new MethodInvoker(this.ApplyDo1LogicBuisRule));
                             }
                             else
                             {
@@ -205,8 +201,7 @@ namespace FEX100
                         case "lgcSgnlSrc_2":
                             if (this.InvokeRequired)
                             {
-                                MethodInvoker ApplyDo2LogicBuisRule = new MethodInvoker(this.ApplyDo2LogicBuisRule);
-                                BeginInvoke(ApplyDo2LogicBuisRule);
+                                BeginInvoke(new MethodInvoker(this.ApplyDo2LogicBuisRule));
                             }
                             else
                             {
@@ -217,8 +212,7 @@ namespace FEX100
                         case "lgcSgnlSrc_3":
                             if (this.InvokeRequired)
                             {
-                                MethodInvoker ApplyDo3LogicBuisRule = new MethodInvoker(this.ApplyDo3LogicBuisRule);
-                                BeginInvoke(ApplyDo3LogicBuisRule);
+                                BeginInvoke(new MethodInvoker(this.ApplyDo3LogicBuisRule));
                             }
                             else
                             {
@@ -229,8 +223,7 @@ namespace FEX100
                         case "pulseMode":
                             if (this.InvokeRequired)
                             {
-                                MethodInvoker ApplyPulseModeBuisRule = new MethodInvoker(this.ApplyPulseModeBuisRule);
-                                BeginInvoke(ApplyPulseModeBuisRule);
+                                BeginInvoke(new MethodInvoker(this.ApplyPulseModeBuisRule));
                             }
                             else
                             {
@@ -241,8 +234,7 @@ namespace FEX100
                         case "simulationMode":
                             if (this.InvokeRequired)
                             {
-                                MethodInvoker DisableDo1Do2Funct = new MethodInvoker(this.DisableDo1Do2Funct);
-                                BeginInvoke(DisableDo1Do2Funct);
+                                BeginInvoke(new MethodInvoker(this.DisableDo1Do2Funct));
                             }
                             else
                             {
@@ -253,8 +245,7 @@ namespace FEX100
                         case "limitFreqRange.min":
                             if (this.InvokeRequired)
                             {
-                                MethodInvoker LimitFreqToolTip = new MethodInvoker(this.LimitFreqToolTip);
-                                BeginInvoke(LimitFreqToolTip);
+                                BeginInvoke(new MethodInvoker(this.LimitFreqToolTip));
                             }
                             else
                             {
@@ -266,8 +257,7 @@ namespace FEX100
                             case "sensorCalibrationType":
                             if (this.InvokeRequired)
                             {
-                                MethodInvoker ApplyMIDBusinessRules = new MethodInvoker(this.ApplyMIDBusinessRules);
-                                BeginInvoke(ApplyMIDBusinessRules);
+                                BeginInvoke(new MethodInvoker(this.ApplyMIDBusinessRules));
                             }
                             else
                             {

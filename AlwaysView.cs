@@ -526,11 +526,11 @@ namespace FEX100
         /// <summary>
         /// checks and copies given source string to destination if bRouttine =True.
         /// </summary>
-        /// <param name="sourceString">The source string.</param>
-        /// <param name="targetString">The target string.</param>
+        /// <param name="sourceHandle">The source item handle.</param>
+        /// <param name="targetHandle">The target item handle.</param>
         /// <param name="bSync">if set to <c>true</c> [b sync].</param>
         /// <param name="bTag">if set to <c>true</c> [b tag].</param>
-        private void CopyStringsBetweenAppletItems(int sourceString, int targetString, bool bSync, bool bTag)
+        private void CopyStringsBetweenAppletItems(int sourceHandle, int targetHandle, bool bSync, bool bTag)
         {
             try
             {
@@ -540,7 +540,7 @@ namespace FEX100
 
                 // The same localString is reused for the source read below. If that read leaves it
                 // unchanged, the target text is compared with itself.
-                objAppItmMgr.fncGetAsString(targetString, ref localString, false);
+                objAppItmMgr.fncGetAsString(targetHandle, ref localString, false);
                 if (localString != null && localString.Length > 0)
                 {
                     // Both sides are normalised the same way (ASCII NUL removed, trimmed), so
@@ -549,7 +549,7 @@ namespace FEX100
                 }
 
                 // Read descriptor from Communication Active (false current value) Shadow
-                objAppItmMgr.fncGetAsString(sourceString, ref localString, false);
+                objAppItmMgr.fncGetAsString(sourceHandle, ref localString, false);
                 if (localString != null && localString.Length > 0)
                 {
                     tempSourceString = StripASCIIZeros(localString);
@@ -573,7 +573,7 @@ namespace FEX100
                         // target nothing is written, and no error is logged.
                         if (!string.IsNullOrEmpty(tempDestString))
                         {
-                            gnResult = objAppItmMgr.fncPutValueAsString(targetString, tempSourceString);
+                            gnResult = objAppItmMgr.fncPutValueAsString(targetHandle, tempSourceString);
                             if (gnResult != GeneralCodes.SUCCESS)
                             {
                                 DebugTrace.LogError(COMPONENT_NAME, "Not able to write in Tag ");
@@ -584,7 +584,7 @@ namespace FEX100
                     {
                         // The descriptor is written even when the source is empty, so an empty
                         // source clears the target.
-                        gnResult = objAppItmMgr.fncPutValueAsString(targetString, tempSourceString);
+                        gnResult = objAppItmMgr.fncPutValueAsString(targetHandle, tempSourceString);
                         if (gnResult != GeneralCodes.SUCCESS)
                         {
                             DebugTrace.LogError(COMPONENT_NAME, "Not able to write in Descriptor");

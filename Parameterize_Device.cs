@@ -480,8 +480,8 @@ namespace FEX100
             timerDeviceSetup.Interval = 3000;
             // The handler is removed before it is added so that pressing Reset again does not
             // attach it twice and make the bar move twice as fast.
-            timerDeviceSetup.Tick -= new EventHandler(timerEasySetup_Tick);
-            timerDeviceSetup.Tick += new EventHandler(timerEasySetup_Tick);
+            timerDeviceSetup.Tick -= new EventHandler(timerDeviceSetup_Tick);
+            timerDeviceSetup.Tick += new EventHandler(timerDeviceSetup_Tick);
             // Maximum, Step and the value of 30 tested in the tick handler must change together,
             // or the bar never reaches the end value.
             pbrMainsFrequency.Maximum = 30;
@@ -532,7 +532,7 @@ namespace FEX100
         /// This will make the Progressbar move step wise..</summary> 
         /// <param name="sender">the "timerDeviceSetup" timer</param>
         /// <param name="e">event arguments</param>
-        private void timerEasySetup_Tick(System.Object sender, System.EventArgs e)
+        private void timerDeviceSetup_Tick(System.Object sender, System.EventArgs e)
         {
             // The test is on 30, the bar maximum; once reached the bar is reset to 0 so that the
             // next Reset starts from empty.

@@ -133,7 +133,7 @@ namespace FEX100.Tests
                 Assert.False(Enabled(device, "grpUnits"));
                 // At the end of the run the page and Reset come back.
                 Rig.Find<ProgressBar>(device, "pbrMainsFrequency").Value = 30;
-                Rig.Call(device, "timerEasySetup_Tick", null, System.EventArgs.Empty);
+                Rig.Call(device, "timerDeviceSetup_Tick", null, System.EventArgs.Empty);
                 Assert.True(Enabled(device, "grpUnits"));
                 Assert.True(Enabled(device, "btnReset"));
 
